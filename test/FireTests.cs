@@ -14,7 +14,7 @@ using Zalvotia.Ics.Fire.Reset;
 
 namespace Zalvotia.Ics.Fire.Tests
 {
-    /// <summary>One test a job.</summary>
+    /// <summary>Fire shared-domain tests.</summary>
     public class FireTests
     {
         [Fact]
